@@ -180,12 +180,14 @@ namespace ObroTia
 
             paketEM += EM.id + "°" + status + "°";
             // The parts are not zero-padded. For example, March is sent as "3", not "03".
-            paketEM += System.DateTime.Now.Year.ToString() + "°" +
-                       System.DateTime.Now.Month.ToString() + "°" +
-                       System.DateTime.Now.Day.ToString() + "°" +
-                       System.DateTime.Now.Hour.ToString() + "°" +
-                       System.DateTime.Now.Minute.ToString() + "°" +
-                       System.DateTime.Now.Second.ToString() + "°";
+            // The clock is read once, so all parts come from the same moment.
+            System.DateTime jetzt = System.DateTime.Now;
+            paketEM += jetzt.Year.ToString() + "°" +
+                       jetzt.Month.ToString() + "°" +
+                       jetzt.Day.ToString() + "°" +
+                       jetzt.Hour.ToString() + "°" +
+                       jetzt.Minute.ToString() + "°" +
+                       jetzt.Second.ToString() + "°";
 
             MainForm.sendstring(paketEM);
 
