@@ -217,9 +217,9 @@ namespace ObroTia
         /// </summary>
         private void FahrzeugStatus_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Char 176 is '°', the packet field separator. Blocking it keeps typed input from
-            // adding extra fields.
-            if (e.KeyChar == (char)176) { e.Handled = true; }
+            // '°' is the packet field separator. Blocking it keeps typed input from adding
+            // extra fields.
+            if (e.KeyChar == '°') { e.Handled = true; }
             if (e.KeyChar == '^') { e.Handled = true; }
             if (e.KeyChar == '~') { e.Handled = true; }
         }

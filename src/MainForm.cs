@@ -69,7 +69,7 @@ namespace ObroTia
             StreamReader reader = new StreamReader(tcpClient.GetStream(), Encoding.UTF8);
             string id = "";
             int c;
-            while (((c = reader.Read()) != -1) && (c != (char)176))
+            while (((c = reader.Read()) != -1) && (c != '°'))
             {
                 id += (char)c;
             }

@@ -111,7 +111,7 @@ namespace ObroTia
         {
             // Same '°' block as in FahrzeugStatus, so the free text in tbxSonstiges cannot split a
             // packet.
-            if (e.KeyChar == (char)176) { e.Handled = true; }
+            if (e.KeyChar == '°') { e.Handled = true; }
             if (e.KeyChar == '^') { e.Handled = true; }
             if (e.KeyChar == '~') { e.Handled = true; }
         }
