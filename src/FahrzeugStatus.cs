@@ -181,7 +181,7 @@ namespace ObroTia
             paketEM += EM.id + "°" + status + "°";
             // The parts are not zero-padded. For example, March is sent as "3", not "03".
             // The clock is read once, so all parts come from the same moment.
-            System.DateTime jetzt = System.DateTime.Now;
+            DateTime jetzt = DateTime.Now;
             paketEM += jetzt.Year.ToString() + "°" +
                        jetzt.Month.ToString() + "°" +
                        jetzt.Day.ToString() + "°" +
